@@ -1,0 +1,172 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+
+namespace CyveTro
+{
+    public partial class Dock_Drive : Dock_template
+    {
+
+        /// <summary>
+        /// Frames shorter than this many bytes are rejected before any field is read.
+        /// </summary>
+        private const int Anzahl_DatenBytes = 88;
+
+        #region Klassenvariablen
+            private byte[] ReceivedData;
+            private UInt16 offset;
+            
+            private UInt32 ReceiveCount = 0;
+            private MemoryStream send_data = null;
+            private bool passive_mode = false;
+
+        #endregion
+
+
+        #region System-Funktionen
+
+        public Dock_Drive()
+        {
+            // This constructor leaves ReceivedData and send_data null, so the send handlers need
+            // the other constructor.
+            InitializeComponent();
+        }
+
+        public Dock_Drive(
+            ushort sendposition, Byte receive_adress, UInt16 plc_data_offset)
+        {
+            InitializeComponent();
+
+            ReceivedData = new byte[Anzahl_DatenBytes];
+            ReceiveCount = 0;
+
+            _sendposition = sendposition;
+            _receive_adress = receive_adress;
+            _plc_data_offset = plc_data_offset;
+
+            send_data = new MemoryStream();
+
+            // Runs after send_data is created, because prepare_send_data writes into it.
+            decimal_ValueChanged(null, null);
+            prepare_send_data(null, null);
+        }
+
+        #endregion
+
+        #region abstrakte Schnittstellenfunktionen
+        /// <summary>
+        /// Accepts a frame only if it has at least Anzahl_DatenBytes bytes and the byte at 9 +
+        /// _offset equals 2; the buffer is kept as is, not copied.
+        /// </summary>
+        public override bool daten_empfangen(byte[] daten, UInt16 _offset)
+        {
+            if (daten.Length < Anzahl_DatenBytes)
+                return false;
+
+            // The length check covers only Anzahl_DatenBytes, so a large _offset can still index
+            // past the end and throw.
+            if (daten[9 + _offset] != 2) //length byte 3Phase = 2
+                return false;
+
+            // Offset and counter change only after both checks pass, so a rejected frame leaves
+            // the last good data in place.
+            offset = _offset;
+            ReceivedData = daten;
+            ReceiveCount++;
+            return true;
+        }
+
+        public override void plc_data_receive(byte[] daten)
+        {
+            // Once any PLC data arrives, passive mode stays on; nothing shown resets it.
+            passive_mode = true;
+        }
+
+        public override void GUI_update()
+        {
+            try
+            {
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("Dock Drive Error"+"\n" + e.ToString());
+            }
+        }
+
+
+        public void prepare_send_data(object sender, EventArgs e)
+        {
+            int offset = 0;
+
+            // Rewinds the stream so each preparation overwrites the previous frame from the start.
+            send_data.Position = 0;
+            BinaryWriter binwrt = new BinaryWriter(send_data);
+        }
+
+        public override void daten_senden(ref MemoryStream ms)
+        {
+        }
+        /// <summary>
+        /// One flag drives both PWM release and main breaker, so they switch together.
+        /// </summary>
+        public override void run(bool value)
+        {
+            send_release_pwm.Checked = value;
+            send_close_main_cb.Checked = value;
+        }
+        public override void error_reset(bool value)
+        {
+            send_reset.Checked = value;
+        }
+        public override void transient_rec(bool value)
+        {
+            send_trans_recorder.Checked = value;
+        }
+        #endregion
+
+
+        #region alle EVENT Funktionen --------------------------------
+
+        /// <summary>
+        /// In passive mode, value changes do not rebuild the send frame.
+        /// </summary>
+        private void decimal_ValueChanged(object sender, EventArgs e)
+        {
+            if (passive_mode)
+                return;
+
+            prepare_send_data(null, null);
+        }
+
+        #endregion
+
+        public override void write_data_to_string(StreamWriter st)
+        {
+
+        }
+
+        public override void write_data_header(StreamWriter st)
+        {
+            st.Write("Time; "); 
+            st.Write("Send; "); 
+            st.Write("Error; "); 
+            st.Write("Rec. Counter; "); 
+            st.Write("App. Power; "); 
+            st.Write(st.NewLine);
+        }
+
+    }
+
+    internal class version
+    {
+        public static string VersionNumber()
+        {
+            return "1.0.2.0";
+        } 
+
+        public static string CompileDate()
+        {
+            return "06.02.2018 16:03";
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace CyveTro
+{
+    static class Program
+    {
+        /// <summary>
+        /// Der Haupteinstiegspunkt für die Anwendung.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Runs the same main window standalone, without a host interface.
+            Application.Run(new Control_main_window());
+        }
+    }
+}
