@@ -1,4 +1,3 @@
-using HERMES.Protocol;
 using HERMES.PlugIn;
 using HERMES.Interface;
 using System.Windows.Forms;
