@@ -14,7 +14,9 @@ namespace CyveTro
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Runs the same main window standalone, without a host interface.
-            Application.Run(new Control_main_window());
+            Control_main_window form = new Control_main_window();
+            form.Init();
+            Application.Run(form);
         }
     }
 }
