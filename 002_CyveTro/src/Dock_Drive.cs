@@ -86,6 +86,14 @@ namespace CyveTro
         {
             try
             {
+                // Same bytes and scale as Dock_LCU: powers are divided by 32.
+                _apparent_power = Convert.ToDecimal(BitConverter.ToInt16(ReceivedData, 32 + offset)) / 32;
+
+                val_power_app.Text = _apparent_power.ToString("F1");
+                val_power_act.Text = (Convert.ToDecimal(BitConverter.ToInt16(ReceivedData, 34 + offset)) / 32).ToString("F1");
+                val_power_react.Text = (Convert.ToDecimal(BitConverter.ToInt16(ReceivedData, 36 + offset)) / 32).ToString("F1");
+
+                label4.Text = ReceiveCount.ToString();
             }
             catch (Exception e)
             {
@@ -94,17 +102,35 @@ namespace CyveTro
         }
 
 
+        /// <summary>
+        /// The send block: the control bits word in Dock_LCU's bit order, then the brake power
+        /// (times 64, as Dock_LCU scales it), 4 bytes.
+        /// </summary>
         public void prepare_send_data(object sender, EventArgs e)
         {
-            int offset = 0;
+            int einzelbits = 0;
 
             // Rewinds the stream so each preparation overwrites the previous frame from the start.
             send_data.Position = 0;
             BinaryWriter binwrt = new BinaryWriter(send_data);
+
+            einzelbits += Convert.ToUInt16(send_reset.Checked);
+            einzelbits += (Convert.ToUInt16(send_close_main_cb.Checked) << 1);
+            einzelbits += (Convert.ToUInt16(send_release_pwm.Checked) << 2);
+            einzelbits += (Convert.ToUInt16(send_filter_on.Checked) << 3);
+            einzelbits += (Convert.ToUInt16(send_interl_master.Checked) << 4);
+            einzelbits += (Convert.ToUInt16(send_frt_detection.Checked) << 5);
+            einzelbits += (Convert.ToUInt16(send_frt_force.Checked) << 6);
+            einzelbits += (Convert.ToUInt16(send_trans_recorder.Checked) << 7);
+            binwrt.Write((UInt16)einzelbits);
+
+            // Brakechopper-Leistung
+            binwrt.Write(Convert.ToUInt16(send_brake_power.Value * 64));
         }
 
         public override void daten_senden(ref MemoryStream ms)
         {
+            send_data.WriteTo(ms);
         }
         /// <summary>
         /// One flag drives both PWM release and main breaker, so they switch together.
@@ -142,7 +168,8 @@ namespace CyveTro
 
         public override void write_data_to_string(StreamWriter st)
         {
-
+            st.Write(label4.Text + "; ");
+            st.Write(val_power_app.Text + "; ");
         }
 
         public override void write_data_header(StreamWriter st)

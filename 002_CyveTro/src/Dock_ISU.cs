@@ -347,6 +347,8 @@ namespace CyveTro
         /// </summary>
         public override   void write_data_to_string(StreamWriter st)
         {
+            st.Write(label2.Text + "; ");
+
             st.Write(val_volt_1.Text + "; ");
             st.Write(val_volt_2.Text + "; ");
             st.Write(val_volt_3.Text + "; ");
@@ -406,7 +408,7 @@ namespace CyveTro
 
         public override   void write_data_header(StreamWriter st)
         {
-            // Three leading columns plus the receive counter are named here but written elsewhere.
+            // The three leading columns are named here but written by the main window.
             st.Write("Time; Send; Error; ");
 
             st.Write("Rec. Counter; ");
