@@ -1,3 +1,4 @@
+using CyveTro;
 using HERMES.Interface;
 using HERMES.PlugIn;
 using System;
@@ -54,8 +55,8 @@ namespace EWT
         {
             DockWindowsList = new List<DockFenster_info>();
             // The factory and device check are passed as delegates, so the window is only built
-            // when the host calls Dock_EWT.CreateObject.
-            DockWindowsList.Add(new DockFenster_info(1, Dock_EWT.CreateObject, "EWT Control", "Control of EWT Converter", Dock_EWT.DoesSupportDevice));
+            // when the host calls Control_main_window.CreateObject.
+            DockWindowsList.Add(new DockFenster_info(1, Control_main_window.CreateObject, "EWT Control", "Control of EWT Converter", Control_main_window.DoesSupportDevice));
 
 
         }
