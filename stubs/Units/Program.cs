@@ -195,13 +195,13 @@ namespace Units
             // in the shipped layout's order.
             UdpClient broadcast = new UdpClient(new IPEndPoint(IPAddress.Parse(net + ".255"), Unit.Port));
             Console.WriteLine("Units on " + net + ".41-43:" + Unit.Port + ", cyclic command on " + net + ".255:" + Unit.Port);
+            int size = 10;
+            foreach (Unit unit in units)
+                size += unit.BlockSize;
             while (true)
             {
                 IPEndPoint program = new IPEndPoint(IPAddress.Any, 0);
                 byte[] command = broadcast.Receive(ref program);
-                int size = 10;
-                foreach (Unit unit in units)
-                    size += unit.BlockSize;
                 if (command.Length < size || command[9] != 0x10)
                     continue;
                 int block = 10;
