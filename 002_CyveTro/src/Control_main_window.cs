@@ -284,7 +284,9 @@ namespace CyveTro
             timer_receive.Stop();
             timer_send.Stop();
             timer_gui.Stop();
-            dockPanel1.SaveAsXml(layout_file());
+            // Application.Exit (Mono's end after an unhandled exception) closes the views first.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                dockPanel1.SaveAsXml(layout_file());
             close_log_files();
             if (acyclic_window != null)
                 acyclic_window.Dispose();
