@@ -55,10 +55,16 @@ namespace EWT
         {
             DockWindowsList = new List<DockFenster_info>();
             // The factory and device check are passed as delegates, so the window is only built
-            // when the host calls Control_main_window.CreateObject.
-            DockWindowsList.Add(new DockFenster_info(1, Control_main_window.CreateObject, "EWT Control", "Control of EWT Converter", Control_main_window.DoesSupportDevice));
+            // when the host calls create_window, and its closing raises PlugInClosed.
+            DockWindowsList.Add(new DockFenster_info(1, create_window, "EWT Control", "Control of EWT Converter", Control_main_window.DoesSupportDevice));
 
 
+        }
+        private DockContent create_window()
+        {
+            DockContent form = Control_main_window.CreateObject();
+            form.FormClosed += new FormClosedEventHandler(form_FormClosed);
+            return form;
         }
         /// <summary>
         /// Only the parameter interface is kept; the command handler and plug-in collection are not

@@ -15,7 +15,10 @@ namespace CyveTro.Tests
         public void EWT_entry_opens_a_working_control_window_for_EWT_devices_only()
         {
             Support.settings(false);
-            DockFenster_info entry = new EWT_Plugin().DockWindows.Single();
+            EWT_Plugin plugin = new EWT_Plugin();
+            bool closed = false;
+            plugin.PlugInClosed += (sender, e) => closed = true;
+            DockFenster_info entry = plugin.DockWindows.Single();
             Assert.False(entry.DoesSupportDevice("ISU-7"));
             Assert.True(entry.DoesSupportDevice("EWT-1"));
 
@@ -33,6 +36,7 @@ namespace CyveTro.Tests
                     window.Close();
                 }
             }
+            Assert.True(closed);
         }
 
         [Fact]

@@ -50,6 +50,9 @@ namespace HERMES.Host
             };
             host.FormClosing += (sender, e) =>
             {
+                // As a host closes its documents: the dock windows it opened close first.
+                foreach (DockContent content in panel.Contents.OfType<DockContent>().ToList())
+                    content.Close();
                 plugin.CloseRequest();
                 plugin.Dispose();
             };
