@@ -96,7 +96,7 @@ namespace Units
     /// <summary>
     /// LCU and drive: type 2, 88 bytes. Ready always, Running while release PWM is set, Reset
     /// while reset is set; the LCU's DC voltage, reactive power and bypass frequency follow its
-    /// setpoints.
+    /// setpoints, the drive's apparent and active power its brake power.
     /// </summary>
     class LCU : Unit
     {
@@ -114,6 +114,8 @@ namespace Units
             int bits_at = has_setpoints ? block + 4 : block;
             UInt16 bits = BitConverter.ToUInt16(command, bits_at);
             Int16 reactive_power = has_setpoints ? BitConverter.ToInt16(command, block + 8) : (Int16)0;
+            // Brake power comes times 64, powers go back times 32.
+            Int16 active_power = has_setpoints ? (Int16)0 : (Int16)(BitConverter.ToUInt16(command, block + 2) / 2);
             UInt16 udc = has_setpoints ? (UInt16)(BitConverter.ToUInt16(command, block + 12) / 2) : (UInt16)(650 * 16);
             UInt16 frequency = has_setpoints ? BitConverter.ToUInt16(command, block + 16) : (UInt16)(50 * 512);
 
@@ -128,8 +130,8 @@ namespace Units
             writer.Write(state);
             writer.Write((byte)(0x07 | (toggle ? 0x80 : 0)));
             ms.Position = 32;
-            writer.Write((Int16)Math.Abs((int)reactive_power));
-            writer.Write((Int16)0);
+            writer.Write(has_setpoints ? (Int16)Math.Abs((int)reactive_power) : active_power);
+            writer.Write(active_power);
             writer.Write(reactive_power);
             writer.Write((UInt16)0);
             for (int i = 0; i < 3; i++)
