@@ -55,16 +55,14 @@ namespace CyveTro
 
         #region abstrakte Schnittstellenfunktionen
         /// <summary>
-        /// Accepts a frame only if it has at least Anzahl_DatenBytes bytes and the byte at 9 +
-        /// _offset equals 2; the buffer is kept as is, not copied.
+        /// Accepts a frame only if it has at least Anzahl_DatenBytes bytes after _offset and the
+        /// byte at 9 + _offset equals 2; the buffer is kept as is, not copied.
         /// </summary>
         public override bool daten_empfangen(byte[] daten, UInt16 _offset)
         {
-            if (daten.Length < Anzahl_DatenBytes)
+            if (daten.Length < Anzahl_DatenBytes + _offset)
                 return false;
 
-            // The length check covers only Anzahl_DatenBytes, so a large _offset can still index
-            // past the end and throw.
             if (daten[9 + _offset] != 2) //length byte 3Phase = 2
                 return false;
 

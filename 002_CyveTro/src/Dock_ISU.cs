@@ -110,12 +110,13 @@ namespace CyveTro
         #region  Ethernet -> Daten
 
         /// <summary>
-        /// Takes a telegram only if it holds at least 64 bytes and the byte at 9 past the offset
-        /// equals 5. Otherwise it returns false and keeps the previous buffer and count.
+        /// Takes a telegram only if it holds at least 64 bytes past the offset and the byte at 9
+        /// past the offset equals 5. Otherwise it returns false and keeps the previous buffer and
+        /// count.
         /// </summary>
         public override   bool daten_empfangen(byte[] daten, UInt16 _offset)
         {
-            if (daten.Length < Anzahl_DatenBytes)
+            if (daten.Length < Anzahl_DatenBytes + _offset)
                 return false;
 
             if (!(daten[9 + _offset] == 5))

@@ -19,8 +19,7 @@ namespace CyveTro
 	{
         private byte[] ReceivedData;
         /// <summary>
-        /// Minimum accepted frame length. It is compared with the whole array, not with the part
-        /// that starts at the offset.
+        /// Minimum accepted frame length, counted from the offset.
         /// </summary>
         private const int Anzahl_DatenBytes = 88;
         private UInt16 offset;
@@ -200,7 +199,7 @@ namespace CyveTro
 		/// </summary>
 		public override bool daten_empfangen(Byte[] daten, UInt16 _offset)
 		{
-            if (daten.Length < Anzahl_DatenBytes) return false;
+            if (daten.Length < Anzahl_DatenBytes + _offset) return false;
             if (daten[9 + _offset] != 0x02) return false;
             offset = _offset;
             ReceivedData = daten;
@@ -211,7 +210,7 @@ namespace CyveTro
         /// The controller block starts at byte 28 plus plc_data_offset. It holds seven 16-bit
         /// little-endian words: control bits, power factor, reactive power, reactive current, DC
         /// voltage setpoint, brake power and bypass frequency. This is the same order as the send
-        /// block after its four address bytes.
+        /// block after its four address bytes, which is rebuilt from them.
         /// </summary>
         public override void plc_data_receive(byte[] daten)
         {
@@ -235,6 +234,7 @@ namespace CyveTro
 
             // Frequenz im Bypass
             send_RU_Frequency_Value = BitConverter.ToUInt16(daten, 28 + _plc_data_offset + 12);
+            prepare_send_data(null, null);
         }
         /// <summary>
         /// Fixed-point decoding. Power values are divided by 32, phase voltages and currents by 64,

@@ -161,15 +161,18 @@ namespace CyveTro
 			writer.Write(Convert.ToByte(send_mac_4.Value));
 			writer.Write(Convert.ToUInt16(val_id.Value));
 			writer.Write(Convert.ToUInt16(val_sub_id.Value));
-			// The length byte comes before the value. The value has to fit the type used for that
-			// length, or Convert throws OverflowException.
+			// The length byte comes before the value. The value has to fit in that many bytes, or
+			// Convert throws OverflowException.
 			writer.Write(Convert.ToByte(val_length.Value));
 			if (val_length.Value == 1)
 				writer.Write(Convert.ToByte(val_value.Value));
 			else if (val_length.Value == 2)
 				writer.Write(Convert.ToUInt16(val_value.Value));
 			else if (val_length.Value == 3)
-				writer.Write(Convert.ToUInt16(val_value.Value));
+			{
+				writer.Write((UInt16)Convert.ToUInt32(val_value.Value));
+				writer.Write(Convert.ToByte(Convert.ToUInt32(val_value.Value) >> 16));
+			}
 			else if (val_length.Value == 4)
 				writer.Write(Convert.ToUInt32(val_value.Value));
 			UDPClient.Send(buffer.ToArray(),(int)buffer.Length, sendip);

@@ -28,6 +28,7 @@ namespace CyveTro.Tests
                 Assert.True(lcu.daten_empfangen(msg, 0));
                 Assert.False(lcu.daten_empfangen(Support.telegram(88, 5), 0));
                 Assert.False(lcu.daten_empfangen(Support.telegram(87, 2), 0));
+                Assert.False(lcu.daten_empfangen(Support.telegram(88, 2), 80));
                 lcu.GUI_update();
 
                 Assert.Equal("1", column(lcu, "Rec. Counter"));
@@ -69,6 +70,12 @@ namespace CyveTro.Tests
                 Support.control<NumericUpDown>(lcu, "send_udc").Value = 1000;
 
                 Assert.Equal(plc.Skip(28), Support.block(lcu).Skip(4));
+
+                // A new DC voltage with the same control bits
+                BitConverter.GetBytes((UInt16)(950 * 32)).CopyTo(plc, 36);
+                lcu.plc_data_receive(plc);
+                lcu.GUI_update();
+                Assert.Equal(plc.Skip(28), Support.block(lcu).Skip(4));
             }
         }
 
@@ -82,6 +89,7 @@ namespace CyveTro.Tests
                 BitConverter.GetBytes((UInt16)(400 * 64)).CopyTo(msg, 20);
                 BitConverter.GetBytes((Int16)(50 * 512)).CopyTo(msg, 28);
                 Assert.True(isu.daten_empfangen(msg, 0));
+                Assert.False(isu.daten_empfangen(Support.telegram(64, 5), 60));
                 isu.GUI_update();
 
                 Assert.Equal(Support.header(isu).Length, 3 + Support.row(isu).Length);
@@ -122,6 +130,7 @@ namespace CyveTro.Tests
                 byte[] msg = Support.telegram(88, 2);
                 BitConverter.GetBytes((Int16)(20 * 32)).CopyTo(msg, 32);
                 Assert.True(drive.daten_empfangen(msg, 0));
+                Assert.False(drive.daten_empfangen(Support.telegram(88, 2), 100));
                 drive.GUI_update();
                 Assert.Equal(new[] { "1", 20m.ToString("F1") }, Support.row(drive));
                 Assert.Equal(Support.header(drive).Length, 3 + Support.row(drive).Length);
@@ -159,6 +168,11 @@ namespace CyveTro.Tests
                 byte[] write = Support.receive(unit);
                 Assert.Equal(0x22, write[9]);
                 Assert.Equal(new byte[] { 255, 255, 255, 255, 0x34, 0x12, 1, 0, 2, 0x10, 0x27 }, write.Skip(10));
+
+                Support.control<NumericUpDown>(window, "val_length").Value = 3;
+                Support.control<NumericUpDown>(window, "val_value").Value = 70000;
+                Support.control<Button>(window, "but_write").PerformClick();
+                Assert.Equal(new byte[] { 3, 0x70, 0x11, 0x01 }, Support.receive(unit).Skip(18));
             }
         }
 
