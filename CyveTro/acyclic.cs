@@ -103,8 +103,7 @@ namespace CyveTro
 
 		private void but_read_Click(object sender, System.EventArgs e)
 		{
-			byte[] ipb = null;
-			ipb = new byte[4];
+			byte[] ipb = new byte[4];
 			ipb[0] = Convert.ToByte(val_ip1.Value);
 			ipb[1] = Convert.ToByte(val_ip2.Value);
 			ipb[2] = Convert.ToByte(val_ip3.Value);
@@ -115,7 +114,7 @@ namespace CyveTro
 			IPEndPoint sendip = new IPEndPoint(ip,668);
 			System.IO.MemoryStream buffer = new System.IO.MemoryStream();
 			System.IO.BinaryWriter writer = new System.IO.BinaryWriter(buffer);
-			writer.Write((byte)acyclic_Frame_Version);
+			writer.Write(acyclic_Frame_Version);
 			// Only the low 32 bits of Ticks are kept.
 			writer.Write((uint)DateTime.Now.Ticks);
 			writer.Write((uint)DateTime.Now.Millisecond);
@@ -141,8 +140,7 @@ namespace CyveTro
 
 		private void but_write_Click(object sender, System.EventArgs e)
 		{
-			byte[] ipb = null;
-			ipb = new byte[4];
+			byte[] ipb = new byte[4];
 			ipb[0] = Convert.ToByte(val_ip1.Value);
 			ipb[1] = Convert.ToByte(val_ip2.Value);
 			ipb[2] = Convert.ToByte(val_ip3.Value);
@@ -151,7 +149,7 @@ namespace CyveTro
 			IPEndPoint sendip = new IPEndPoint(ip,668);
 			System.IO.MemoryStream buffer = new System.IO.MemoryStream();
 			System.IO.BinaryWriter writer = new System.IO.BinaryWriter(buffer);
-			writer.Write((byte)acyclic_Frame_Version);
+			writer.Write(acyclic_Frame_Version);
 			writer.Write((uint)DateTime.Now.Ticks);
 			writer.Write((uint)DateTime.Now.Millisecond);
 			writer.Write((byte)0x22);
