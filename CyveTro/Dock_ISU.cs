@@ -119,7 +119,7 @@ namespace CyveTro
             if (daten.Length < Anzahl_DatenBytes + _offset)
                 return false;
 
-            if (!(daten[9 + _offset] == 5))
+            if (daten[9 + _offset] != 5)
                 return false;
 
             // The offset is stored with the buffer so that GUI_update reads every field at the
@@ -296,7 +296,7 @@ namespace CyveTro
         /// </summary>
         public override   void daten_senden(ref MemoryStream ms)
         {
-            int telegram_description = 0;
+            int einzelbits = 0;
             BinaryWriter binaryWriter = new BinaryWriter(ms);
             //Client MAC
             binaryWriter.Write(System.Convert.ToByte(send_mac_1.Value));
@@ -307,16 +307,16 @@ namespace CyveTro
             // Bit n holds checkbox n: reset=1, bypass=2, allow=4, operation=8, transient rec.=16,
             // power cycle=32, and the two spare boxes 64 and 128. All set gives 0xFF, which fits
             // the single byte.
-            telegram_description += System.Convert.ToUInt16(send_reset.Checked);
-            telegram_description += (System.Convert.ToUInt16(send_close_bypass.Checked) << 1);
-            telegram_description += (System.Convert.ToUInt16(send_conv_allow.Checked) << 2);
-            telegram_description += (System.Convert.ToUInt16(send_operation.Checked) << 3);
-            telegram_description += (System.Convert.ToUInt16(send_trans_rec.Checked) << 4);
-            telegram_description += (System.Convert.ToUInt16(PowerCycle.Checked) << 5);
-            telegram_description += (System.Convert.ToUInt16(checkBox7.Checked) << 6);
-            telegram_description += (System.Convert.ToUInt16(checkBox8.Checked) << 7);
+            einzelbits += System.Convert.ToUInt16(send_reset.Checked);
+            einzelbits += (System.Convert.ToUInt16(send_close_bypass.Checked) << 1);
+            einzelbits += (System.Convert.ToUInt16(send_conv_allow.Checked) << 2);
+            einzelbits += (System.Convert.ToUInt16(send_operation.Checked) << 3);
+            einzelbits += (System.Convert.ToUInt16(send_trans_rec.Checked) << 4);
+            einzelbits += (System.Convert.ToUInt16(PowerCycle.Checked) << 5);
+            einzelbits += (System.Convert.ToUInt16(checkBox7.Checked) << 6);
+            einzelbits += (System.Convert.ToUInt16(checkBox8.Checked) << 7);
 
-            binaryWriter.Write((byte)telegram_description);
+            binaryWriter.Write((byte)einzelbits);
 
             //Output Voltage
             binaryWriter.Write(send_volt_out_Value);
